@@ -283,6 +283,27 @@ public virtual string PromptText
 	}
 	#endregion BaseCmFilter
 
+	#region CmFilter
+
+	/// <summary>
+	/// Concrete filter type that the factory returns. It only forwards its constructors to the base.
+	/// </summary>
+	public class CmFilter : BaseCmFilter
+	{
+		public CmFilter() : base()
+		{
+		}
+		public CmFilter(FdoCache fcCache, int hvo) :
+			base(fcCache, hvo)
+		{
+		}
+		public CmFilter(FdoCache fcCache, int hvo, bool fCheckValidity, bool fLoadIntoCache)
+			: base(fcCache, hvo, fCheckValidity, fLoadIntoCache)
+		{
+		}
+	}
+	#endregion CmFilter
+
 	#region BaseCmRow
 
 	/// <summary>
@@ -823,6 +844,27 @@ public virtual LgWritingSystem WritingSystemRA
 	}
 	#endregion BaseUserViewField
 
+	#region UserViewField
+
+	/// <summary>
+	/// Concrete view field type that the factory returns. It only forwards its constructors.
+	/// </summary>
+	public class UserViewField : BaseUserViewField
+	{
+		public UserViewField() : base()
+		{
+		}
+		public UserViewField(FdoCache fcCache, int hvo) :
+			base(fcCache, hvo)
+		{
+		}
+		public UserViewField(FdoCache fcCache, int hvo, bool fCheckValidity, bool fLoadIntoCache)
+			: base(fcCache, hvo, fCheckValidity, fLoadIntoCache)
+		{
+		}
+	}
+	#endregion UserViewField
+
 	#region BaseCmAgentEvaluation
 
 	/// <summary>
@@ -1009,6 +1051,27 @@ public virtual CmObject TargetRA
 		#endregion Virtual properties
 	}
 	#endregion BaseCmAgentEvaluation
+
+	#region CmAgentEvaluation
+
+	/// <summary>
+	/// Concrete evaluation type that the factory returns. It only forwards its constructors.
+	/// </summary>
+	public class CmAgentEvaluation : BaseCmAgentEvaluation
+	{
+		public CmAgentEvaluation() : base()
+		{
+		}
+		public CmAgentEvaluation(FdoCache fcCache, int hvo) :
+			base(fcCache, hvo)
+		{
+		}
+		public CmAgentEvaluation(FdoCache fcCache, int hvo, bool fCheckValidity, bool fLoadIntoCache)
+			: base(fcCache, hvo, fCheckValidity, fLoadIntoCache)
+		{
+		}
+	}
+	#endregion CmAgentEvaluation
 
 	#region BaseCmAnnotation
 
@@ -1375,6 +1438,27 @@ public virtual FsFeatureStructure FeaturesOA
 		#endregion Virtual properties
 	}
 	#endregion BaseCmAnnotation
+
+	#region CmAnnotation
+
+	/// <summary>
+	/// Abstract annotation type; its factory builds only the four subclasses in its switch.
+	/// </summary>
+	public abstract class CmAnnotation : BaseCmAnnotation
+	{
+		public CmAnnotation() : base()
+		{
+		}
+		public CmAnnotation(FdoCache fcCache, int hvo) :
+			base(fcCache, hvo)
+		{
+		}
+		public CmAnnotation(FdoCache fcCache, int hvo, bool fCheckValidity, bool fLoadIntoCache)
+			: base(fcCache, hvo, fCheckValidity, fLoadIntoCache)
+		{
+		}
+	}
+	#endregion CmAnnotation
 
 	#region BaseUserConfigAccount
 
