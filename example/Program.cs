@@ -1,5 +1,4 @@
 using System;
-using SOLTATRO.FieldWorks.FDO;
 using SOLTATRO.FieldWorks.FDO.Cellar.Generated;
 
 namespace SOLTATRO.FieldWorks.FDO.Example

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using SOLTATRO.FieldWorks.Common.COMInterfaces;
-using SOLTATRO.FieldWorks.FDO;
 using SOLTATRO.FieldWorks.FDO.Cellar;
 using SOLTATRO.FieldWorks.FDO.Cellar.Generated;
-using SOLTATRO.FieldWorks.FDO.Scripture;
 using Xunit;
 
 namespace SOLTATRO.FieldWorks.FDO.Tests
