@@ -31,10 +31,6 @@ namespace SOLTATRO.FieldWorks.FDO.Cellar.Generated
 			base(fcCache, hvo)
 		{
 		}
-		public CmPossibilityList(FdoCache fcCache, int hvo, bool fCheckValidity, bool fLoadIntoCache)
-			: base(fcCache, hvo, fCheckValidity, fLoadIntoCache)
-		{
-		}
 
 		public override int ClassID
 		{
@@ -72,10 +68,6 @@ namespace SOLTATRO.FieldWorks.FDO.Cellar.Generated
 		}
 		public LgWritingSystem(FdoCache fcCache, int hvo) :
 			base(fcCache, hvo)
-		{
-		}
-		public LgWritingSystem(FdoCache fcCache, int hvo, bool fCheckValidity, bool fLoadIntoCache)
-			: base(fcCache, hvo, fCheckValidity, fLoadIntoCache)
 		{
 		}
 
@@ -117,10 +109,6 @@ namespace SOLTATRO.FieldWorks.FDO.Cellar.Generated
 			base(fcCache, hvo)
 		{
 		}
-		public CmAgent(FdoCache fcCache, int hvo, bool fCheckValidity, bool fLoadIntoCache)
-			: base(fcCache, hvo, fCheckValidity, fLoadIntoCache)
-		{
-		}
 
 		public override int ClassID
 		{
@@ -158,10 +146,6 @@ namespace SOLTATRO.FieldWorks.FDO.Cellar.Generated
 		}
 		public CmAnnotationDefn(FdoCache fcCache, int hvo) :
 			base(fcCache, hvo)
-		{
-		}
-		public CmAnnotationDefn(FdoCache fcCache, int hvo, bool fCheckValidity, bool fLoadIntoCache)
-			: base(fcCache, hvo, fCheckValidity, fLoadIntoCache)
 		{
 		}
 
@@ -203,10 +187,6 @@ namespace SOLTATRO.FieldWorks.FDO.Cellar.Generated
 			base(fcCache, hvo)
 		{
 		}
-		public StText(FdoCache fcCache, int hvo, bool fCheckValidity, bool fLoadIntoCache)
-			: base(fcCache, hvo, fCheckValidity, fLoadIntoCache)
-		{
-		}
 
 		public override int ClassID
 		{
@@ -246,10 +226,6 @@ namespace SOLTATRO.FieldWorks.FDO.Cellar.Generated
 			base(fcCache, hvo)
 		{
 		}
-		public FsFeatureStructure(FdoCache fcCache, int hvo, bool fCheckValidity, bool fLoadIntoCache)
-			: base(fcCache, hvo, fCheckValidity, fLoadIntoCache)
-		{
-		}
 
 		public override int ClassID
 		{
@@ -266,7 +242,6 @@ namespace SOLTATRO.FieldWorks.FDO.Cellar.Generated
 	public class CmIndirectAnnotation : CmAnnotation
 	{
 		public const int kclsidCmIndirectAnnotation = 35;
-
 
 		public CmIndirectAnnotation() : base()
 		{
@@ -292,7 +267,6 @@ namespace SOLTATRO.FieldWorks.FDO.Cellar.Generated
 	{
 		public const int kclsidCmBaseAnnotation = 36;
 
-
 		public CmBaseAnnotation() : base()
 		{
 		}
@@ -316,7 +290,6 @@ namespace SOLTATRO.FieldWorks.FDO.Cellar.Generated
 	public class CmMediaAnnotation : CmAnnotation
 	{
 		public const int kclsidCmMediaAnnotation = 37;
-
 
 		public CmMediaAnnotation() : base()
 		{
@@ -345,7 +318,6 @@ namespace SOLTATRO.FieldWorks.FDO.Cellar
 	{
 		public const int kclsidCmCell = 17;
 
-
 		public CmCell() : base()
 		{
 		}
@@ -372,7 +344,6 @@ namespace SOLTATRO.FieldWorks.FDO.Scripture
 	public class ScrScriptureNote : Cellar.Generated.CmBaseAnnotation
 	{
 		public const int kclsidScrScriptureNote = 38;
-
 
 		public ScrScriptureNote() : base()
 		{
