@@ -15,9 +15,9 @@ namespace SOLTATRO.FieldWorks.FDO.Cellar.Generated
 			kflidExampleWords = 67002,
 			kflidExampleSentences = 67003,
 			/// <summary>
-			/// One past the last field, 67003.
+			/// Equal to the last field, 67003.
 			/// </summary>
-			kdummyEnd = 67004
+			kdummyEnd = 67003
 		}
 
 		#endregion // Enums

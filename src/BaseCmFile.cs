@@ -16,9 +16,9 @@ namespace SOLTATRO.FieldWorks.FDO.Cellar.Generated
 			kflidOriginalPath = 47003,
 			kflidInternalPath = 47004,
 			/// <summary>
-			/// One past the last field, 47004.
+			/// Equal to the last field, 47004.
 			/// </summary>
-			kdummyEnd = 47005
+			kdummyEnd = 47004
 		}
 
 		#endregion // Enums

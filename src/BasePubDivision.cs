@@ -17,10 +17,9 @@ namespace SOLTATRO.FieldWorks.FDO.Cellar.Generated
 			kflidPageLayout = 43004,
 			kflidHeaderFooterSettings = 43005,
 			/// <summary>
-			/// Here the end marker is one past the last field, unlike the publication class where
-			/// it equals the largest field.
+			/// Here the end marker equals the last field, as in the publication class.
 			/// </summary>
-			kdummyEnd = 43006
+			kdummyEnd = 43005
 		}
 
 		#endregion // Enums

@@ -14,9 +14,9 @@ namespace SOLTATRO.FieldWorks.FDO.Cellar.Generated
 			kflidCenteredText = 46002,
 			kflidOutsideAlignedText = 46003,
 			/// <summary>
-			/// One past the last field, 46003.
+			/// Equal to the last field, 46003.
 			/// </summary>
-			kdummyEnd = 46004
+			kdummyEnd = 46003
 		}
 
 		#endregion // Enums

@@ -23,9 +23,9 @@ namespace SOLTATRO.FieldWorks.FDO.Cellar.Generated
 			kflidIsBuiltIn = 44010,
 			kflidIsModified = 44011,
 			/// <summary>
-			/// One past the last field, 44011.
+			/// Equal to the last field, 44011.
 			/// </summary>
-			kdummyEnd = 44012
+			kdummyEnd = 44011
 		}
 
 		#endregion // Enums

@@ -320,7 +320,7 @@ public virtual string PromptText
 #pragma warning restore 114,108
 		{
 			kflidCells = 10001,
-			kdummyEnd = 10002,
+			kdummyEnd = 10001,
 		};
 		#endregion
 
@@ -1478,7 +1478,7 @@ public virtual FsFeatureStructure FeaturesOA
 			kflidSid = 40001,
 			kflidUserLevel = 40002,
 			kflidHasMaintenance = 40003,
-			kdummyEnd = 40004,
+			kdummyEnd = 40003,
 		};
 		#endregion
 
