@@ -17,7 +17,7 @@ namespace SOLTATRO.FieldWorks.FDO.Cellar.Generated
 			/// <summary>
 			/// Equal to the last field, 67003.
 			/// </summary>
-			kdummyEnd = 67003
+			kdummyEnd = kflidExampleSentences
 		}
 
 		#endregion // Enums

@@ -18,7 +18,7 @@ namespace SOLTATRO.FieldWorks.FDO.Cellar.Generated
 			/// <summary>
 			/// Equal to the last field, 47004.
 			/// </summary>
-			kdummyEnd = 47004
+			kdummyEnd = kflidInternalPath
 		}
 
 		#endregion // Enums
@@ -72,9 +72,9 @@ namespace SOLTATRO.FieldWorks.FDO.Cellar.Generated
 			// read through their accessors.
 			CmObject.PopulateCsBasic(cs);
 			// OriginalPath
-			cs.Push(11, 1, 47003, 0);
+			cs.Push(11, 1, (int)CmFileTags.kflidOriginalPath, 0);
 			// InternalPath
-			cs.Push(11, 1, 47004, 0);
+			cs.Push(11, 1, (int)CmFileTags.kflidInternalPath, 0);
 		}
 
 		#endregion // Load/Populate methods

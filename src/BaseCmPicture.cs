@@ -17,7 +17,7 @@ namespace SOLTATRO.FieldWorks.FDO.Cellar.Generated
 			/// Field numbers are out of order: the caption is 48003 and the file 48002, so this
 			/// marker equals the largest number.
 			/// </summary>
-			kdummyEnd = 48003 // Must be equal to the last ACTUAL flid
+			kdummyEnd = kflidCaption // Must be equal to the last ACTUAL flid
 		}
 
 		#endregion // Enums
@@ -71,7 +71,7 @@ namespace SOLTATRO.FieldWorks.FDO.Cellar.Generated
 			// caption is read through its accessor.
 			CmObject.PopulateCsBasic(cs);
 			// PictureFileRAHvo
-			cs.Push(7, 1, 48002, 0);
+			cs.Push(7, 1, (int)CmPictureTags.kflidPictureFile, 0);
 		}
 
 		#endregion // Load/Populate methods

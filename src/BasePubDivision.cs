@@ -19,7 +19,7 @@ namespace SOLTATRO.FieldWorks.FDO.Cellar.Generated
 			/// <summary>
 			/// Here the end marker equals the last field, as in the publication class.
 			/// </summary>
-			kdummyEnd = 43005
+			kdummyEnd = kflidHeaderFooterSettings
 		}
 
 		#endregion // Enums
@@ -73,11 +73,11 @@ namespace SOLTATRO.FieldWorks.FDO.Cellar.Generated
 			// owning list below.
 			CmObject.PopulateCsBasic(cs);
 			// DifferentFirstHF
-			cs.Push(1, 1, 43001, 0);
+			cs.Push(1, 1, (int)PubDivisionTags.kflidDifferentFirstHF, 0);
 			// DifferentEvenHF
-			cs.Push(1, 1, 43002, 0);
+			cs.Push(1, 1, (int)PubDivisionTags.kflidDifferentEvenHF, 0);
 			// StartAt
-			cs.Push(1, 1, 43003, 0);
+			cs.Push(1, 1, (int)PubDivisionTags.kflidStartAt, 0);
 		}
 
 		#endregion // Load/Populate methods
@@ -233,8 +233,8 @@ namespace SOLTATRO.FieldWorks.FDO.Cellar.Generated
 		/// ends with zero.
 		/// </summary>
 		internal static readonly int[] OwningAtomicFlids = new int[] {
-			43004,	//PageLayoutOA
-			43005,	//HeaderFooterSettingsOA
+			(int)PubDivisionTags.kflidPageLayout,	//PageLayoutOA
+			(int)PubDivisionTags.kflidHeaderFooterSettings,	//HeaderFooterSettingsOA
 			0		// Must be a trailing zero.
 		};
 

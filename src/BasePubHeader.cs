@@ -16,7 +16,7 @@ namespace SOLTATRO.FieldWorks.FDO.Cellar.Generated
 			/// <summary>
 			/// Equal to the last field, 46003.
 			/// </summary>
-			kdummyEnd = 46003
+			kdummyEnd = kflidOutsideAlignedText
 		}
 
 		#endregion // Enums
@@ -70,14 +70,14 @@ namespace SOLTATRO.FieldWorks.FDO.Cellar.Generated
 			// other classes.
 			CmObject.PopulateCsBasic(cs);
 			// InsideAlignedText
-			cs.Push(2, 1, 46001, 0);
-			cs.Push(3, 1, 46001, 0);
+			cs.Push(2, 1, (int)PubHeaderTags.kflidInsideAlignedText, 0);
+			cs.Push(3, 1, (int)PubHeaderTags.kflidInsideAlignedText, 0);
 			// CenteredText
-			cs.Push(2, 1, 46002, 0);
-			cs.Push(3, 1, 46002, 0);
+			cs.Push(2, 1, (int)PubHeaderTags.kflidCenteredText, 0);
+			cs.Push(3, 1, (int)PubHeaderTags.kflidCenteredText, 0);
 			// OutsideAlignedText
-			cs.Push(2, 1, 46003, 0);
-			cs.Push(3, 1, 46003, 0);
+			cs.Push(2, 1, (int)PubHeaderTags.kflidOutsideAlignedText, 0);
+			cs.Push(3, 1, (int)PubHeaderTags.kflidOutsideAlignedText, 0);
 		}
 
 		#endregion // Load/Populate methods

@@ -23,7 +23,7 @@ namespace SOLTATRO.FieldWorks.FDO.Cellar.Generated
 			/// Field numbers are listed out of order: even footer is 45008 and even header 45007,
 			/// so this marker equals the largest number, not the last listed.
 			/// </summary>
-			kdummyEnd = 45008 // Must be equal to the last ACTUAL flid
+			kdummyEnd = kflidEvenFooter // Must be equal to the last ACTUAL flid
 		}
 
 		#endregion // Enums
@@ -74,13 +74,13 @@ namespace SOLTATRO.FieldWorks.FDO.Cellar.Generated
 		protected static new void PopulateCsBasic(SOLTATRO.FieldWorks.Common.COMInterfaces.IDbColSpec cs)
 		{
 			CmObject.PopulateCsBasic(cs);
-			// ID
-			cs.Push(11, 1, 45001, 0);
+			// Name
+			cs.Push(11, 1, (int)PubHeaderFooterSetTags.kflidName, 0);
 			// Description
-			cs.Push(2, 1, 45002, 0);
+			cs.Push(2, 1, (int)PubHeaderFooterSetTags.kflidDescription, 0);
 			// Name and description are the only columns pushed; the six owned headers and footers
 			// load through the owning list.
-			cs.Push(3, 1, 45002, 0);
+			cs.Push(3, 1, (int)PubHeaderFooterSetTags.kflidDescription, 0);
 		}
 
 		#endregion // Load/Populate methods
@@ -358,12 +358,12 @@ namespace SOLTATRO.FieldWorks.FDO.Cellar.Generated
 		/// before the closing zero.
 		/// </summary>
 		internal static readonly int[] OwningAtomicFlids = new int[] {
-			45003,	//DefaultHeaderOA
-			45004,	//DefaultFooterOA
-			45005,	//FirstHeaderOA
-			45008,	//EvenFooterOA
-			45006,	//FirstFooterOA
-			45007,	//EvenHeaderOA
+			(int)PubHeaderFooterSetTags.kflidDefaultHeader,	//DefaultHeaderOA
+			(int)PubHeaderFooterSetTags.kflidDefaultFooter,	//DefaultFooterOA
+			(int)PubHeaderFooterSetTags.kflidFirstHeader,	//FirstHeaderOA
+			(int)PubHeaderFooterSetTags.kflidEvenFooter,	//EvenFooterOA
+			(int)PubHeaderFooterSetTags.kflidFirstFooter,	//FirstFooterOA
+			(int)PubHeaderFooterSetTags.kflidEvenHeader,	//EvenHeaderOA
 			0		// Must be a trailing zero.
 		};
 

@@ -25,7 +25,7 @@ namespace SOLTATRO.FieldWorks.FDO.Cellar.Generated
 			/// <summary>
 			/// Equal to the last field, 44011.
 			/// </summary>
-			kdummyEnd = 44011
+			kdummyEnd = kflidIsModified
 		}
 
 		#endregion // Enums
@@ -76,31 +76,31 @@ namespace SOLTATRO.FieldWorks.FDO.Cellar.Generated
 		protected static new void PopulateCsBasic(SOLTATRO.FieldWorks.Common.COMInterfaces.IDbColSpec cs)
 		{
 			CmObject.PopulateCsBasic(cs);
-			// ID
-			cs.Push(11, 1, 44001, 0);
+			// Name
+			cs.Push(11, 1, (int)PubPageLayoutTags.kflidName, 0);
 			// Description
-			cs.Push(2, 1, 44002, 0);
+			cs.Push(2, 1, (int)PubPageLayoutTags.kflidDescription, 0);
 			// The description is pushed twice, as kinds 2 and 3, like the other classes'
 			// descriptions.
-			cs.Push(3, 1, 44002, 0);
+			cs.Push(3, 1, (int)PubPageLayoutTags.kflidDescription, 0);
 			// MarginTop
-			cs.Push(1, 1, 44003, 0);
+			cs.Push(1, 1, (int)PubPageLayoutTags.kflidMarginTop, 0);
 			// MarginBottom
-			cs.Push(1, 1, 44004, 0);
+			cs.Push(1, 1, (int)PubPageLayoutTags.kflidMarginBottom, 0);
 			// MarginInside
-			cs.Push(1, 1, 44005, 0);
+			cs.Push(1, 1, (int)PubPageLayoutTags.kflidMarginInside, 0);
 			// MarginOutside
-			cs.Push(1, 1, 44006, 0);
+			cs.Push(1, 1, (int)PubPageLayoutTags.kflidMarginOutside, 0);
 			// PosHeader
-			cs.Push(1, 1, 44007, 0);
+			cs.Push(1, 1, (int)PubPageLayoutTags.kflidPosHeader, 0);
 			// PosFooter
-			cs.Push(1, 1, 44008, 0);
+			cs.Push(1, 1, (int)PubPageLayoutTags.kflidPosFooter, 0);
 			// MaxPosFootnote
-			cs.Push(1, 1, 44009, 0);
+			cs.Push(1, 1, (int)PubPageLayoutTags.kflidMaxPosFootnote, 0);
 			// IsBuiltIn
-			cs.Push(1, 1, 44010, 0);
+			cs.Push(1, 1, (int)PubPageLayoutTags.kflidIsBuiltIn, 0);
 			// IsModified
-			cs.Push(1, 1, 44011, 0);
+			cs.Push(1, 1, (int)PubPageLayoutTags.kflidIsModified, 0);
 		}
 
 		#endregion // Load/Populate methods

@@ -24,7 +24,7 @@ namespace SOLTATRO.FieldWorks.FDO.Cellar.Generated
 			/// Field numbers are not in numeric order here: 42009 comes after 42008, so this end
 			/// marker equals the largest number used rather than the last one listed.
 			/// </summary>
-			kdummyEnd = 42009 // Must be equal to the last ACTUAL flid
+			kdummyEnd = kflidFootnoteSepWidth // Must be equal to the last ACTUAL flid
 		}
 
 		#endregion // Enums
@@ -80,25 +80,25 @@ namespace SOLTATRO.FieldWorks.FDO.Cellar.Generated
 			// Base columns are pushed first so the object's own columns follow them in the load
 			// spec.
 			CmObject.PopulateCsBasic(cs);
-			// ID
-			cs.Push(11, 1, 42001, 0);
+			// Name
+			cs.Push(11, 1, (int)PublicationTags.kflidName, 0);
 			// Description
-			cs.Push(2, 1, 42002, 0);
+			cs.Push(2, 1, (int)PublicationTags.kflidDescription, 0);
 			// The description field is pushed twice, once with kind 2 and once with kind 3, so
 			// both parts of its value load together; each column needs a matching entry elsewhere.
-			cs.Push(3, 1, 42002, 0);
+			cs.Push(3, 1, (int)PublicationTags.kflidDescription, 0);
 			// PageHeight
-			cs.Push(1, 1, 42003, 0);
+			cs.Push(1, 1, (int)PublicationTags.kflidPageHeight, 0);
 			// PageWidth
-			cs.Push(1, 1, 42004, 0);
+			cs.Push(1, 1, (int)PublicationTags.kflidPageWidth, 0);
 			// IsLandscape
-			cs.Push(1, 1, 42005, 0);
+			cs.Push(1, 1, (int)PublicationTags.kflidIsLandscape, 0);
 			// GutterMargin
-			cs.Push(1, 1, 42006, 0);
+			cs.Push(1, 1, (int)PublicationTags.kflidGutterMargin, 0);
 			// GutterLoc
-			cs.Push(1, 1, 42007, 0);
+			cs.Push(1, 1, (int)PublicationTags.kflidGutterLoc, 0);
 			// FootnoteSepWidth
-			cs.Push(1, 1, 42009, 0);
+			cs.Push(1, 1, (int)PublicationTags.kflidFootnoteSepWidth, 0);
 		}
 
 		#endregion // Load/Populate methods
@@ -280,7 +280,7 @@ namespace SOLTATRO.FieldWorks.FDO.Cellar.Generated
 		/// at the same index.
 		/// </summary>
 		internal static readonly int[] VectorFlids = new int[] {
-			42008,	//DivisionsOS
+			(int)PublicationTags.kflidDivisions,	//DivisionsOS
 			0		// Must be a trailing zero.
 		};
 

@@ -25,7 +25,7 @@ namespace SOLTATRO.FieldWorks.FDO.Cellar.Generated
 			kflidColumnInfo = 9008,
 			kflidShowPrompt = 9009,
 			kflidPromptText = 9010,
-			kdummyEnd = 9008,
+			kdummyEnd = kflidColumnInfo,
 		};
 		#endregion
 
@@ -320,7 +320,7 @@ public virtual string PromptText
 #pragma warning restore 114,108
 		{
 			kflidCells = 10001,
-			kdummyEnd = 10001,
+			kdummyEnd = kflidCells,
 		};
 		#endregion
 
@@ -1478,7 +1478,7 @@ public virtual FsFeatureStructure FeaturesOA
 			kflidSid = 40001,
 			kflidUserLevel = 40002,
 			kflidHasMaintenance = 40003,
-			kdummyEnd = 40003,
+			kdummyEnd = kflidHasMaintenance,
 		};
 		#endregion
 
