@@ -135,7 +135,7 @@ namespace SOLTATRO.FieldWorks.FDO.Cellar.Generated
 		}
 
 		/// <summary>Required for generated module handling</summary>
-		public static readonly int kClassId = 67;
+		public static readonly int kClassId = kclsidCmDomainQuestion;
 		/// <summary>Required for generated module handling</summary>
 		public static readonly string FullViewName = "CmDomainQuestion_";
 		#endregion // XmlGeneration

@@ -162,7 +162,7 @@ namespace SOLTATRO.FieldWorks.FDO.Cellar.Generated
 		}
 
 		/// <summary>Required for generated module handling</summary>
-		public static readonly int kClassId = 47;
+		public static readonly int kClassId = kclsidCmFile;
 		/// <summary>Required for generated module handling</summary>
 		public static readonly string FullViewName = "CmFile_";
 		#endregion // XmlGeneration

@@ -151,7 +151,7 @@ namespace SOLTATRO.FieldWorks.FDO.Cellar.Generated
 			}
 		}
 		/// <summary>Required for generated module handling</summary>
-		public static readonly int kClassId = 48;
+		public static readonly int kClassId = kclsidCmPicture;
 		/// <summary>Required for generated module handling</summary>
 		public static readonly string FullViewName = "CmPicture_";
 		#endregion // XmlGeneration

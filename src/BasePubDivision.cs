@@ -221,7 +221,7 @@ namespace SOLTATRO.FieldWorks.FDO.Cellar.Generated
 		}
 
 		/// <summary>Required for generated module handling</summary>
-		public static readonly int kClassId = 43;
+		public static readonly int kClassId = kclsidPubDivision;
 		/// <summary>Required for generated module handling</summary>
 		public static readonly string FullViewName = "PubDivision_";
 		#endregion // XmlGeneration

@@ -141,7 +141,7 @@ namespace SOLTATRO.FieldWorks.FDO.Cellar.Generated
 		}
 
 		/// <summary>Required for generated module handling</summary>
-		public static readonly int kClassId = 46;
+		public static readonly int kClassId = kclsidPubHeader;
 		/// <summary>Required for generated module handling</summary>
 		public static readonly string FullViewName = "PubHeader_";
 		#endregion // XmlGeneration

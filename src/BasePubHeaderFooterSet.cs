@@ -346,7 +346,7 @@ namespace SOLTATRO.FieldWorks.FDO.Cellar.Generated
 		}
 
 		/// <summary>Required for generated module handling</summary>
-		public static readonly int kClassId = 45;
+		public static readonly int kClassId = kclsidPubHeaderFooterSet;
 		/// <summary>Required for generated module handling</summary>
 		public static readonly string FullViewName = "PubHeaderFooterSet_";
 		#endregion // XmlGeneration

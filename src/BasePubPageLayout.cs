@@ -291,7 +291,7 @@ namespace SOLTATRO.FieldWorks.FDO.Cellar.Generated
 		}
 
 		/// <summary>Required for generated module handling</summary>
-		public static readonly int kClassId = 44;
+		public static readonly int kClassId = kclsidPubPageLayout;
 		/// <summary>Required for generated module handling</summary>
 		public static readonly string FullViewName = "PubPageLayout_";
 		#endregion // XmlGeneration

@@ -260,7 +260,7 @@ namespace SOLTATRO.FieldWorks.FDO.Cellar.Generated
 		}
 
 		/// <summary>Required for generated module handling</summary>
-		public static readonly int kClassId = 42;
+		public static readonly int kClassId = kclsidPublication;
 		/// <summary>Required for generated module handling</summary>
 		public static readonly string FullViewName = "Publication_";
 		#endregion // XmlGeneration

@@ -37,7 +37,7 @@ namespace SOLTATRO.FieldWorks.FDO.Cellar.Generated
 		/// </summary>
 		public const int kclsidCmFilter = 9;
 		public const string kclsidCmFilterString = "9";
-		public static readonly int kClassId = 9;
+		public static readonly int kClassId = kclsidCmFilter;
 
 		#endregion
 
@@ -328,7 +328,7 @@ public virtual string PromptText
 
 		public const int kclsidCmRow = 10;
 		public const string kclsidCmRowString = "10";
-		public static readonly int kClassId = 10;
+		public static readonly int kClassId = kclsidCmRow;
 
 		#endregion
 
@@ -348,7 +348,7 @@ public virtual string PromptText
 			int nClid = fcCache.GetClassOfObject(hvo);
 			switch (nClid)
 			{
-				case (int)kclsidCmRow:
+				case kclsidCmRow:
 					return new CmRow(fcCache, hvo);
 				default:
 				   throw new System.Exception("Tried to create an FDO object based on db object(hvo=" + hvo.ToString() + "class=" + nClid.ToString() + "), but that class is not fit in this signature (CmRow)");
@@ -491,7 +491,7 @@ public virtual FdoOwningSequence CellsOS
 
 		public const int kclsidUserViewField = 20;
 		public const string kclsidUserViewFieldString = "20";
-		public static readonly int kClassId = 20;
+		public static readonly int kClassId = kclsidUserViewField;
 
 		#endregion
 
@@ -511,7 +511,7 @@ public virtual FdoOwningSequence CellsOS
 			int nClid = fcCache.GetClassOfObject(hvo);
 			switch (nClid)
 			{
-				case (int)kclsidUserViewField:
+				case kclsidUserViewField:
 					return new UserViewField(fcCache, hvo);
 				default:
 				   throw new System.Exception("Tried to create an FDO object based on db object(hvo=" + hvo.ToString() + "class=" + nClid.ToString() + "), but that class is not fit in this signature (UserViewField)");
@@ -890,7 +890,7 @@ public virtual LgWritingSystem WritingSystemRA
 
 		public const int kclsidCmAgentEvaluation = 32;
 		public const string kclsidCmAgentEvaluationString = "32";
-		public static readonly int kClassId = 32;
+		public static readonly int kClassId = kclsidCmAgentEvaluation;
 
 		#endregion
 
@@ -910,7 +910,7 @@ public virtual LgWritingSystem WritingSystemRA
 			int nClid = fcCache.GetClassOfObject(hvo);
 			switch (nClid)
 			{
-				case (int)kclsidCmAgentEvaluation:
+				case kclsidCmAgentEvaluation:
 					return new CmAgentEvaluation(fcCache, hvo);
 				default:
 				   throw new System.Exception("Tried to create an FDO object based on db object(hvo=" + hvo.ToString() + "class=" + nClid.ToString() + "), but that class is not fit in this signature (CmAgentEvaluation)");
@@ -1107,7 +1107,7 @@ public virtual CmObject TargetRA
 
 		public const int kclsidCmAnnotation = 34;
 		public const string kclsidCmAnnotationString = "34";
-		public static readonly int kClassId = 34;
+		public static readonly int kClassId = kclsidCmAnnotation;
 
 		#endregion
 
@@ -1486,7 +1486,7 @@ public virtual FsFeatureStructure FeaturesOA
 
 		public const int kclsidUserConfigAccount = 40;
 		public const string kclsidUserConfigAccountString = "40";
-		public static readonly int kClassId = 40;
+		public static readonly int kClassId = kclsidUserConfigAccount;
 
 		#endregion
 
@@ -1506,7 +1506,7 @@ public virtual FsFeatureStructure FeaturesOA
 			int nClid = fcCache.GetClassOfObject(hvo);
 			switch (nClid)
 			{
-				case (int)kclsidUserConfigAccount:
+				case kclsidUserConfigAccount:
 					return new UserConfigAccount(fcCache, hvo);
 				default:
 				   throw new System.Exception("Tried to create an FDO object based on db object(hvo=" + hvo.ToString() + "class=" + nClid.ToString() + "), but that class is not fit in this signature (UserConfigAccount)");
@@ -1666,7 +1666,7 @@ public virtual bool HasMaintenance
 
 		public const int kclsidUserAppFeatureActivated = 41;
 		public const string kclsidUserAppFeatureActivatedString = "41";
-		public static readonly int kClassId = 41;
+		public static readonly int kClassId = kclsidUserAppFeatureActivated;
 
 		#endregion
 
@@ -1686,7 +1686,7 @@ public virtual bool HasMaintenance
 			int nClid = fcCache.GetClassOfObject(hvo);
 			switch (nClid)
 			{
-				case (int)kclsidUserAppFeatureActivated:
+				case kclsidUserAppFeatureActivated:
 					return new UserAppFeatureActivated(fcCache, hvo);
 				default:
 				   throw new System.Exception("Tried to create an FDO object based on db object(hvo=" + hvo.ToString() + "class=" + nClid.ToString() + "), but that class is not fit in this signature (UserAppFeatureActivated)");
