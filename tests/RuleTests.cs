@@ -6,7 +6,7 @@ using Xunit;
 namespace SOLTATRO.FieldWorks.FDO.Tests
 {
 	/// <summary>
-	/// The rules that the jobs rest on: the factories, ownership, references and writing systems.
+	/// The rules that the classes rest on: the factories, ownership, references and writing systems.
 	/// </summary>
 	public class RuleTests
 	{

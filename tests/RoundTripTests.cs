@@ -8,10 +8,10 @@ using Xunit;
 namespace SOLTATRO.FieldWorks.FDO.Tests
 {
 	/// <summary>
-	/// One test a job of ../shared/JOBS.md: a caller writes through the classes and reads back
-	/// through a fresh object from the class's own factory.
+	/// For each class, a caller writes through the class and reads back through a fresh object
+	/// from the class's own factory.
 	/// </summary>
-	public class JobTests
+	public class RoundTripTests
 	{
 		private const int kwsEn = 1;
 		private const int kwsFr = 2;
@@ -341,8 +341,8 @@ namespace SOLTATRO.FieldWorks.FDO.Tests
 			RecordingColSpec cs = new RecordingColSpec();
 			PublicationLoader.Populate(cs);
 			Assert.Equal(new int[] { CmObject.koctBaseId, 0, 0, 0 }, cs.Columns[0]);
-			Assert.Equal(new int[] { 11, 1, 42001, 0 }, cs.Columns[1]);
-			Assert.Equal(new int[] { 1, 1, 42009, 0 }, cs.Columns[cs.Columns.Count - 1]);
+			Assert.Equal(new int[] { 11, 1, (int)Publication.PublicationTags.kflidName, 0 }, cs.Columns[1]);
+			Assert.Equal(new int[] { 1, 1, (int)Publication.PublicationTags.kflidFootnoteSepWidth, 0 }, cs.Columns[cs.Columns.Count - 1]);
 			Assert.Equal(10, cs.Columns.Count);
 		}
 	}
